@@ -48,6 +48,7 @@ public class AdmobController : MonoBehaviour {
         if (interstitial.IsLoaded()) {
             interstitial.Show();
             Debug.Log("***************");
+            CreateInterstatialAD();
         }
     }
 

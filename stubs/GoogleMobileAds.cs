@@ -1,4 +1,4 @@
-// Stand-in for the Google Mobile Ads plugin: fetches no ads, loads at once, logs what it shows.
+// Stand-in for the Google Mobile Ads plugin: loads at once, logs what it shows.
 using UnityEngine;
 
 namespace GoogleMobileAds.Api {

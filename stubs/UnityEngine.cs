@@ -6,7 +6,7 @@ namespace UnityEngine {
 	public class MonoBehaviour {
 		public GameObject gameObject;
 
-		// No scenes load here, so there is nothing to do.
+		// No scenes load here.
 		public static void DontDestroyOnLoad(GameObject target) {
 		}
 	}

@@ -5,9 +5,10 @@ using Xunit;
 
 public class AdmobControllerTests {
 	const string BannerShown = "Banner YOUR_BANNER_AD_UNIT_ID shown\n";
+	const string Shown = "Interstitial YOUR_INTERSTITIAL_AD_UNIT_ID shown\n***************\n";
 	StringWriter output = new StringWriter();
 
-	// Logs into output and starts the controller as the engine does.
+	// Starts it as the engine does, logging into output.
 	AdmobController Start() {
 		output.NewLine = "\n";
 		Console.SetOut(output);
@@ -29,6 +30,6 @@ public class AdmobControllerTests {
 		AdmobController ads = Start();
 		ads.ShowInterstatialAD();
 		ads.ShowInterstatialAD();
-		Assert.Equal(BannerShown + "Interstitial YOUR_INTERSTITIAL_AD_UNIT_ID shown\n***************\n", output.ToString());
+		Assert.Equal(BannerShown + Shown + Shown, output.ToString());
 	}
 }
